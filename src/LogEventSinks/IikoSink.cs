@@ -29,7 +29,7 @@ namespace Plugin.Extension.LogEventSinks
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
-            };
+            }
             if (logEvent.Level == LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
